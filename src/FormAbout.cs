@@ -43,7 +43,7 @@ namespace Zenratec.Vcp.Installer
         }
 
         private System.Windows.Forms.PictureBox PictureLogo;
-        private System.Windows.Forms.Label LabelProdcutName;
+        private System.Windows.Forms.Label LabelProductName;
         private System.Windows.Forms.Panel PanelLogo;
         private System.Windows.Forms.Panel PanelLine;
         private System.Windows.Forms.Label LabelVersion;
@@ -55,7 +55,7 @@ namespace Zenratec.Vcp.Installer
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormAbout));
             this.PictureLogo = new System.Windows.Forms.PictureBox();
-            this.LabelProdcutName = new System.Windows.Forms.Label();
+            this.LabelProductName = new System.Windows.Forms.Label();
             this.PanelLogo = new System.Windows.Forms.Panel();
             this.PanelLine = new System.Windows.Forms.Panel();
             this.LabelVersion = new System.Windows.Forms.Label();
@@ -78,16 +78,16 @@ namespace Zenratec.Vcp.Installer
             this.PictureLogo.TabIndex = 0;
             this.PictureLogo.TabStop = false;
             // 
-            // LabelProdcutName
+            // LabelProductName
             // 
-            this.LabelProdcutName.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelProdcutName.ForeColor = System.Drawing.Color.MidnightBlue;
-            this.LabelProdcutName.Location = new System.Drawing.Point(5, 134);
-            this.LabelProdcutName.Name = "LabelProdcutName";
-            this.LabelProdcutName.Size = new System.Drawing.Size(354, 32);
-            this.LabelProdcutName.TabIndex = 1;
-            this.LabelProdcutName.Text = "ZENRATEC vSphere Client Plugin";
-            this.LabelProdcutName.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.LabelProductName.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelProductName.ForeColor = System.Drawing.Color.MidnightBlue;
+            this.LabelProductName.Location = new System.Drawing.Point(5, 134);
+            this.LabelProductName.Name = "LabelProductName";
+            this.LabelProductName.Size = new System.Drawing.Size(354, 32);
+            this.LabelProductName.TabIndex = 1;
+            this.LabelProductName.Text = "ZENRATEC vSphere Client Plugin";
+            this.LabelProductName.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // PanelLogo
             // 
@@ -166,7 +166,7 @@ namespace Zenratec.Vcp.Installer
             this.Controls.Add(this.LabelVersion);
             this.Controls.Add(this.PanelLine);
             this.Controls.Add(this.PanelLogo);
-            this.Controls.Add(this.LabelProdcutName);
+            this.Controls.Add(this.LabelProductName);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
